@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel.Composition.Primitives;
 
@@ -51,5 +52,57 @@ public static class EntryPoint {
   /// </summary>
   public static string GetRootStub() {
     return "0";
+  }
+}
+
+/// <summary>
+/// Builds the dictionaries the tables pass, one key and value pair per argument pair, with the
+/// values stored as given.
+/// </summary>
+internal static class StandardDictionaryGeneratorStub {
+  internal static IDictionary<string, object> b(string k0, object v0) {
+    return new Dictionary<string, object> { { k0, v0 } };
+  }
+
+  internal static IDictionary<string, object> c(string k0, object v0, string k1, object v1) {
+    return new Dictionary<string, object> { { k0, v0 }, { k1, v1 } };
+  }
+
+  internal static IDictionary<string, object> d(string k0, object v0, string k1, object v1, string k2, object v2) {
+    return new Dictionary<string, object> { { k0, v0 }, { k1, v1 }, { k2, v2 } };
+  }
+
+  internal static IDictionary<string, object> e(string k0, object v0, string k1, object v1, string k2, object v2, string k3, object v3) {
+    return new Dictionary<string, object> { { k0, v0 }, { k1, v1 }, { k2, v2 }, { k3, v3 } };
+  }
+}
+
+/// <summary>
+/// The tables call this stub for every definition they describe. The cache's reader sets the three
+/// factories before it reads any table, so the definitions are the reader's own.
+/// </summary>
+public static class CachingStub0 {
+  public static Func<ComposablePartDefinition, IDictionary<string, object>, ExportDefinition> ExportDefinitionFactory;
+
+  public static Func<ComposablePartDefinition, IDictionary<string, object>, ImportDefinition> ImportDefinitionFactory;
+
+  public static Func<IDictionary<string, object>, Func<ComposablePartDefinition, IEnumerable<ImportDefinition>>, Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>, ComposablePartDefinition> PartDefinitionFactory;
+
+  internal static ExportDefinition CreateExportDefinition(ComposablePartDefinition owner, IDictionary<string, object> cache) {
+    return ExportDefinitionFactory(owner, cache);
+  }
+
+  internal static ImportDefinition CreateImportDefinition(ComposablePartDefinition owner, IDictionary<string, object> cache) {
+    return ImportDefinitionFactory(owner, cache);
+  }
+
+  /// <summary>
+  /// Turns each address back into the function it was taken from. An import address of zero means
+  /// the part has no imports, and the reader is handed null for it.
+  /// </summary>
+  internal static unsafe ComposablePartDefinition CreatePartDefinition(IDictionary<string, object> cache, nint importsFactory, nint exportsFactory) {
+    var imports = (delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)importsFactory;
+    var exports = (delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)exportsFactory;
+    return PartDefinitionFactory(cache, importsFactory == 0 ? null : part => imports(part), part => exports(part));
   }
 }
