@@ -1169,7 +1169,7 @@ internal static class ExportsDefinitions0
 			}, "XmlNamespace", new string[]
 			{
 				"http://www.ni.com/ConfigurationBasedSoftware.Core"
-			}, "ExportTypeIdentity", "NationalInstruments.Hmi.Core.Controls.Models.HmiGraphPlotLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100666449))
+			}, "ExportTypeIdentity", "NationalInstruments.Hmi.Core.Controls.Models.HmiChartPlotLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)"), "MembertType", System.Reflection.MemberTypes.Method, "Accessors", 100666449))
 		};
 	}
 

@@ -34,6 +34,7 @@ public class CacheTests {
   [Fact]
   public void FindsExportsByContractAndMetadata() {
     Assert.Equal("NationalInstruments.Hmi.Core.Controls.Models.HmiChartModel(NationalInstruments.SourceModel.IElementCreateInfo)", Single(Factory, "XmlLocalName", "HmiChart").Metadata["ExportTypeIdentity"]);
+    Assert.Equal("NationalInstruments.Hmi.Core.Controls.Models.HmiChartPlotLegendModel(NationalInstruments.SourceModel.IElementCreateInfo)", Single(Factory, "XmlLocalName", "HmiChartPlotLegend").Metadata["ExportTypeIdentity"]);
     Assert.Equal("NationalInstruments.SourceModel.Element(NationalInstruments.SourceModel.IElementCreateInfo)", Single(Factory, "XmlLocalName", "ScreenSurface").Metadata["ExportTypeIdentity"]);
     Assert.Equal(4, Exports("NationalInstruments.Hmi.Core.Screen.ITransferPropertyService").Select(match => match.Item1).Distinct().Count());
     Assert.Equal("NationalInstruments.Hmi.Core.Controls.Models.TimestampDisplayFormat", Single("System.ComponentModel.TypeConverter", "ConvertedTypeTag", "TimeStampTextBoxDisplayFormats").Metadata["ConvertedType"]);
