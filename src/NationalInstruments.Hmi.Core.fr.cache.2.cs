@@ -88,21 +88,21 @@ public static class CachingStub0 {
 
   public static Func<IDictionary<string, object>, Func<ComposablePartDefinition, IEnumerable<ImportDefinition>>, Func<ComposablePartDefinition, IEnumerable<ExportDefinition>>, ComposablePartDefinition> PartDefinitionFactory;
 
-  internal static ExportDefinition CreateExportDefinition(ComposablePartDefinition owner, IDictionary<string, object> cache) {
-    return ExportDefinitionFactory(owner, cache);
+  internal static ExportDefinition CreateExportDefinition(ComposablePartDefinition owner, IDictionary<string, object> entry) {
+    return ExportDefinitionFactory(owner, entry);
   }
 
-  internal static ImportDefinition CreateImportDefinition(ComposablePartDefinition owner, IDictionary<string, object> cache) {
-    return ImportDefinitionFactory(owner, cache);
+  internal static ImportDefinition CreateImportDefinition(ComposablePartDefinition owner, IDictionary<string, object> entry) {
+    return ImportDefinitionFactory(owner, entry);
   }
 
   /// <summary>
   /// Turns each address back into the function it was taken from. An import address of zero means
   /// the part has no imports, and the reader is handed null for it.
   /// </summary>
-  internal static unsafe ComposablePartDefinition CreatePartDefinition(IDictionary<string, object> cache, nint importsFactory, nint exportsFactory) {
+  internal static unsafe ComposablePartDefinition CreatePartDefinition(IDictionary<string, object> entry, nint importsFactory, nint exportsFactory) {
     var imports = (delegate*<ComposablePartDefinition, IEnumerable<ImportDefinition>>)importsFactory;
     var exports = (delegate*<ComposablePartDefinition, IEnumerable<ExportDefinition>>)exportsFactory;
-    return PartDefinitionFactory(cache, importsFactory == 0 ? null : part => imports(part), part => exports(part));
+    return PartDefinitionFactory(entry, importsFactory == 0 ? null : part => imports(part), part => exports(part));
   }
 }
